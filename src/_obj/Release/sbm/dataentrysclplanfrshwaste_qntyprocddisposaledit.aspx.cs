@@ -20,6 +20,451 @@ namespace ASP
     
     public partial class dataentrysclplanfrshwaste_qntyprocddisposaledit_aspx : sbm.dataentrysclplanfrshwaste_qntyprocddisposaledit, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public dataentrysclplanfrshwaste_qntyprocddisposaledit_aspx() {
+            ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx";
+        }
+        
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control222() {
+            System.Web.UI.LiteralControl __ctrl;
+            #line 109 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.LiteralControl("\r\n" +
+                    "                                            <table border=\"0\" style=\"width: 100%;\" cellspacing=\"4\" cellpadding=\"2\">\r\n" +
+                    "                                            <tr>\r\n" +
+                    "                                                <td style=\"text-align: left; padding-bottom: 20px;\">\r\n" +
+                    "                                                    <b>ULB : </b> </td><td align=\"left\" style=\"text-align: left; padding-bottom: 20px;\">\r\n" +
+                    "                                                    ") {
+                #line 109 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+                TemplateControl = this
+            };
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 33632, 461, true });
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlULB() {
+            System.Web.UI.WebControls.DropDownList __ctrl;
+            #line 114 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            this.ddlULB = __ctrl = new System.Web.UI.WebControls.DropDownList();
+            #line 114 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.TemplateControl = this;
+            #line 114 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            #line 114 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.ID = "ddlULB";
+            #line 114 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            #line 114 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            #line 114 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.CssClass = "form-control";
+            #line 114 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Font.Bold = true;
+            #line 114 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(14D, System.Web.UI.WebControls.UnitType.Pixel));
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 34093, 1198, false });
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control223() {
+            System.Web.UI.LiteralControl __ctrl;
+            #line 119 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.LiteralControl("\r\n" +
+                    "                                                </td>\r\n" +
+                    "                                            </tr>\r\n" +
+                    "                                            <tr>\r\n" +
+                    "                                                <td style=\"text-align: left; padding-bottom: 20px;\">\r\n" +
+                    "                                                    <b>Month : </b> </td><td align=\"left\" style=\"text-align: left; padding-bottom: 20px;\">\r\n" +
+                    "                                                    ") {
+                #line 119 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+                TemplateControl = this
+            };
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 35291, 452, true });
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control225() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "January";
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control226() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "February";
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control227() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "March";
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control228() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "April";
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control229() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "May";
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control230() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "June";
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control231() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "July";
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control232() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "August";
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control233() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "September";
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control234() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "October";
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control235() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "November";
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control236() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "December";
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control224(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem __ctrl224;
+            __ctrl224 = this.__BuildControl__control225();
+            __ctrl.Add(__ctrl224);
+            System.Web.UI.WebControls.ListItem __ctrl225;
+            __ctrl225 = this.__BuildControl__control226();
+            __ctrl.Add(__ctrl225);
+            System.Web.UI.WebControls.ListItem __ctrl226;
+            __ctrl226 = this.__BuildControl__control227();
+            __ctrl.Add(__ctrl226);
+            System.Web.UI.WebControls.ListItem __ctrl227;
+            __ctrl227 = this.__BuildControl__control228();
+            __ctrl.Add(__ctrl227);
+            System.Web.UI.WebControls.ListItem __ctrl228;
+            __ctrl228 = this.__BuildControl__control229();
+            __ctrl.Add(__ctrl228);
+            System.Web.UI.WebControls.ListItem __ctrl229;
+            __ctrl229 = this.__BuildControl__control230();
+            __ctrl.Add(__ctrl229);
+            System.Web.UI.WebControls.ListItem __ctrl230;
+            __ctrl230 = this.__BuildControl__control231();
+            __ctrl.Add(__ctrl230);
+            System.Web.UI.WebControls.ListItem __ctrl231;
+            __ctrl231 = this.__BuildControl__control232();
+            __ctrl.Add(__ctrl231);
+            System.Web.UI.WebControls.ListItem __ctrl232;
+            __ctrl232 = this.__BuildControl__control233();
+            __ctrl.Add(__ctrl232);
+            System.Web.UI.WebControls.ListItem __ctrl233;
+            __ctrl233 = this.__BuildControl__control234();
+            __ctrl.Add(__ctrl233);
+            System.Web.UI.WebControls.ListItem __ctrl234;
+            __ctrl234 = this.__BuildControl__control235();
+            __ctrl.Add(__ctrl234);
+            System.Web.UI.WebControls.ListItem __ctrl235;
+            __ctrl235 = this.__BuildControl__control236();
+            __ctrl.Add(__ctrl235);
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlMonth() {
+            System.Web.UI.WebControls.DropDownList __ctrl;
+            #line 124 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            this.ddlMonth = __ctrl = new System.Web.UI.WebControls.DropDownList();
+            #line 124 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.TemplateControl = this;
+            #line 124 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            #line 124 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.ID = "ddlMonth";
+            #line 124 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            #line 124 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            #line 124 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.CssClass = "form-control";
+            #line 124 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Font.Bold = true;
+            #line 124 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(14D, System.Web.UI.WebControls.UnitType.Pixel));
+            this.__BuildControl__control224(__ctrl.Items);
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 35743, 1530, false });
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control237() {
+            System.Web.UI.LiteralControl __ctrl;
+            #line 131 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.LiteralControl("\r\n" +
+                    "                                                </td>\r\n" +
+                    "                                            </tr>\r\n" +
+                    "                                            <tr>\r\n" +
+                    "                                                <td style=\"text-align: left; padding-bottom: 20px;\">\r\n" +
+                    "                                                    <b>Year : </b> </td><td align=\"left\" style=\"text-align: left; padding-bottom: 20px;\">\r\n" +
+                    "                                                    ") {
+                #line 131 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+                TemplateControl = this
+            };
+            #line default
+            #line hidden
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 37273, 451, true });
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control239() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            #line 140 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            #line 140 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Text = "2020";
+            #line default
+            #line hidden
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control240() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            #line 141 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            #line 141 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Text = "2021";
+            #line default
+            #line hidden
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control241() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            #line 142 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            #line 142 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Text = "2022";
+            #line default
+            #line hidden
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control242() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            #line 143 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            #line 143 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Text = "2023";
+            #line default
+            #line hidden
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control243() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            #line 144 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            #line 144 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Text = "2024";
+            #line default
+            #line hidden
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control244() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            #line 145 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            #line 145 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Text = "2025";
+            #line default
+            #line hidden
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control245() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            #line 146 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            #line 146 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Text = "2026";
+            #line default
+            #line hidden
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control246() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            #line 147 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            #line 147 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Text = "2027";
+            #line default
+            #line hidden
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control247() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            #line 148 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            #line 148 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Text = "2028";
+            #line default
+            #line hidden
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control248() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            #line 149 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            #line 149 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Text = "2029";
+            #line default
+            #line hidden
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control249() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            #line 150 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            #line 150 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl.Text = "2030";
+            #line default
+            #line hidden
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
         #pragma warning disable 1998
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control238(System.Web.UI.WebControls.ListItemCollection __ctrl) {
@@ -1120,6 +1565,189 @@ namespace ASP
             #line hidden
             this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 40780, 6930, false });
             return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl("\r\n" +
+                    "<!DOCTYPE html>\r\n" +
+                    "\r\n" +
+                    "<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n" +
+                    "<head>\r\n" +
+                    "    <title>Fresh Waste Processing Plant : Quantity processed and disposed</title>\r\n" +
+                    "    <script type=\"text/javascript\">\r\n" +
+                    "        function busyFunc() {\r\n" +
+                    "            document.body.style.cursor = 'wait';\r\n" +
+                    "            return true;\r\n" +
+                    "        }\r\n" +
+                    "    </script>\r\n" +
+                    "</head>\r\n" +
+                    "<body>\r\n" +
+                    "    ");
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 0, 348, true });
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.ScriptManager __BuildControl__control3() {
+            System.Web.UI.ScriptManager __ctrl;
+            __ctrl = new System.Web.UI.ScriptManager();
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 33300, 40, false });
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control4() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl("\r\n" +
+                    "        <div>\r\n" +
+                    "            ");
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 33340, 29, true });
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtnSave() {
+            System.Web.UI.WebControls.Button __ctrl;
+            this.btnSave = __ctrl = new System.Web.UI.WebControls.Button();
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "btnSave";
+            __ctrl.Text = "Save";
+            __ctrl.OnClientClick = "return (busyFunc()) ;";
+            System.Web.UI.IAttributeAccessor __tmpAttribAccessor280 = ((System.Web.UI.IAttributeAccessor)(__ctrl));
+            __tmpAttribAccessor280.SetAttribute("style", "width: 120px; height: 30px; font-size: 10pt; position: relative; float: center; f" +
+                    "ont-weight: 600; border: transparent; margin-top: 10px; top: 0px; left: 0px;");
+            __ctrl.Click -= new System.EventHandler(this.btnSave_Click);
+            __ctrl.Click += new System.EventHandler(this.btnSave_Click);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 47710, 402, false });
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControl__control2() {
+            System.Web.UI.HtmlControls.HtmlForm __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            System.Web.UI.ScriptManager __ctrl1;
+            __ctrl1 = this.__BuildControl__control3();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.LiteralControl __ctrl2;
+            __ctrl2 = this.__BuildControl__control4();
+            __parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.UpdatePanel __ctrl3;
+            #line 107 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl3 = this.__BuildControlUpdatePanel4();
+            
+            #line default
+            #line hidden
+            #line 107 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.LiteralControl __ctrl4;
+            #line 159 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl4 = this.__BuildControl__control253();
+            
+            #line default
+            #line hidden
+            #line 159 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.WebControls.Button __ctrl5;
+            #line 161 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl5 = this.__BuildControlbtnShow();
+            
+            #line default
+            #line hidden
+            #line 161 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __parser.AddParsedSubObject(__ctrl5);
+            System.Web.UI.LiteralControl __ctrl6;
+            #line 163 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl6 = this.__BuildControl__control254();
+            
+            #line default
+            #line hidden
+            #line 163 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __parser.AddParsedSubObject(__ctrl6);
+            System.Web.UI.LiteralControl __ctrl7;
+            #line 183 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl7 = this.__BuildControl__control255();
+            
+            #line default
+            #line hidden
+            #line 183 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __parser.AddParsedSubObject(__ctrl7);
+            System.Web.UI.UpdatePanel __ctrl8;
+            #line 189 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __ctrl8 = this.__BuildControlUpdatePanel1();
+            
+            #line default
+            #line hidden
+            #line 189 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
+            __parser.AddParsedSubObject(__ctrl8);
+            System.Web.UI.WebControls.Button __ctrl9;
+            __ctrl9 = this.__BuildControlbtnSave();
+            __parser.AddParsedSubObject(__ctrl9);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 33260, 14892, false });
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control280() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl("\r\n" +
+                    "</body>\r\n" +
+                    "</html>\r\n");
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 48152, 20, true });
+            return __ctrl;
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(dataentrysclplanfrshwaste_qntyprocddisposaledit_aspx __ctrl) {
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control1();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.HtmlControls.HtmlForm __ctrl2;
+            __ctrl2 = this.__BuildControl__control2();
+            __parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control280();
+            __parser.AddParsedSubObject(__ctrl3);
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        #pragma warning restore 1998
+        #pragma warning disable 1998
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override int GetTypeHashCode() {
+            return -1180290873;
+        }
+        
+        #pragma warning restore 1998
+        // Stand-in for Visual Studio's Page Inspector (Microsoft.VisualStudio.Web.PageInspector.Runtime),
+        // which is not here: it records nothing and does nothing.
+        private void __PageInspector_SetTraceData(object[] parameters) {
         }
     }
 }
