@@ -69,7 +69,8 @@ public class PageTests
         AssertShows(Show("1", "May"), agra);
         AssertShows(Show("2", "May"), bhopal);
 
-        string empty = Show("1", "June");
+        // The form still holds May's values when the clerk switches to June: Show Data must clear them.
+        string empty = Post(Get(), new(agra) { ["ddlMonth"] = "June", ["btnShow"] = "Show Data" });
         Assert.Contains("alert('No data found');", empty);
         Assert.DoesNotMatch("selected=\"selected\" value=\"SHG\"", empty);
         Assert.DoesNotMatch("<input type=\"text\"[^>]* value=", empty);
