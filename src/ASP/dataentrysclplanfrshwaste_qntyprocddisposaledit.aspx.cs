@@ -22,7 +22,7 @@ namespace ASP
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public dataentrysclplanfrshwaste_qntyprocddisposaledit_aspx() {
-            ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx";
+            this.AppRelativeVirtualPath = "~/dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx";
         }
         
         #pragma warning disable 1998
@@ -686,7 +686,7 @@ namespace ASP
             #line default
             #line hidden
             #line 158 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
-            __ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(__ctrl252)));
+            __ctrl.Add(__ctrl252);
         }
         
         #pragma warning restore 1998
@@ -1543,7 +1543,7 @@ namespace ASP
             #line default
             #line hidden
             #line 252 "..\..\dataentrysclplanfrshwaste_qntyprocddisposaledit.aspx"
-            __ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(__ctrl272)));
+            __ctrl.Add(__ctrl272);
         }
         
         #pragma warning restore 1998
